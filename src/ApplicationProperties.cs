@@ -1,0 +1,4 @@
+public static class ApplicationProperties
+{
+    public static IntPtr MainWindowHandle = IntPtr.Zero;
+}

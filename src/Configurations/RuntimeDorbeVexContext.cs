@@ -1,0 +1,3 @@
+namespace DorbeVex.Configurations;
+
+public record RuntimeDorbeVexContext : RuntimeContext;

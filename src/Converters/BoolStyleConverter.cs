@@ -1,0 +1,16 @@
+using System.Globalization;
+using System.Windows.Data;
+
+namespace DorbeVex.Converters;
+
+public partial class BoolStyleConverter : IValueConverter
+{
+    public string StyleIfTrue { get; set; } = string.Empty;
+    public string StyleIfFalse { get; set; } = string.Empty;
+    public string StyleFileName { get; set; } = string.Empty;
+    
+    public object ConvertBack(object value, Type targetType, object parameter, CultureInfo culture)
+    {
+        throw new NotSupportedException();
+    }
+}
